@@ -21,10 +21,7 @@ namespace PRIRAVEX.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-            // Takes the quit message that Main.LOG's Application.Exit leaves for the next modal loop.
-            Application.DoEvents();
+            Ui.CloseAll();
         }
 
         static Login ShowLogin(string id, string pw)

@@ -19,8 +19,7 @@ namespace PRIRAVEX.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
+            Ui.CloseAll();
         }
 
         static GridControl Grid(Control screen)

@@ -64,6 +64,14 @@ namespace PRIRAVEX.Tests
             return text;
         }
 
+        /// <summary>Disposes the forms a test left open and takes the quit message that Main.LOG's Application.Exit leaves for the next modal loop.</summary>
+        public static void CloseAll()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+            Application.DoEvents();
+        }
+
         /// <summary>The texts of every cell the grid shows.</summary>
         public static string[] Cells(GridControl grid)
         {
@@ -104,9 +112,7 @@ namespace PRIRAVEX.Tests
 
         public static object Exec(string sql, params object[] values)
         {
-            string db = "Server=" + Env.GetEnv("DB", "SERVER") + ";Port=" + Env.GetEnv("DB", "PORT") + ";Database=" + Env.GetEnv("DB", "DATABASE")
-                + ";User ID=" + Env.GetEnv("DB", "USER") + ";Password=" + Env.GetEnv("DB", "PASSWORD");
-            using (MySqlConnection conn = new MySqlConnection(db))
+            using (MySqlConnection conn = XProc.Connect())
             using (MySqlCommand cmd = new MySqlCommand(sql, conn))
             {
                 conn.Open();

@@ -15,6 +15,21 @@ namespace PRIRAVEX.LIB
     /// </summary>
     public static class XProc
     {
+        /// <summary>A connection, not yet open, to the database that [DB] names.</summary>
+        public static MySqlConnection Connect()
+        {
+            if (Env.GetEnv("DB", "SERVER") == "")
+                throw new InvalidOperationException("PRIRAVEX.ini has no [DB] SERVER.");
+            MySqlConnectionStringBuilder db = new MySqlConnectionStringBuilder();
+            db.Server = Env.GetEnv("DB", "SERVER");
+            db.Port = uint.Parse(Env.GetEnv("DB", "PORT"));
+            db.Database = Env.GetEnv("DB", "DATABASE");
+            db.UserID = Env.GetEnv("DB", "USER");
+            db.Password = Env.GetEnv("DB", "PASSWORD");
+            db.CharacterSet = "utf8mb4";
+            return new MySqlConnection(db.ConnectionString);
+        }
+
         /// <summary>
         /// Calls the procedure named sp, setting each of its parameters from row's property of the
         /// same name, and returns its rows as new T objects filled by column name. Null, after the
@@ -24,17 +39,7 @@ namespace PRIRAVEX.LIB
         {
             try
             {
-                if (Env.GetEnv("DB", "SERVER") == "")
-                    throw new InvalidOperationException("PRIRAVEX.ini has no [DB] SERVER.");
-                MySqlConnectionStringBuilder db = new MySqlConnectionStringBuilder();
-                db.Server = Env.GetEnv("DB", "SERVER");
-                db.Port = uint.Parse(Env.GetEnv("DB", "PORT"));
-                db.Database = Env.GetEnv("DB", "DATABASE");
-                db.UserID = Env.GetEnv("DB", "USER");
-                db.Password = Env.GetEnv("DB", "PASSWORD");
-                db.CharacterSet = "utf8mb4";
-
-                using (MySqlConnection conn = new MySqlConnection(db.ConnectionString))
+                using (MySqlConnection conn = Connect())
                 using (MySqlCommand cmd = new MySqlCommand(sp.ToString(), conn))
                 {
                     conn.Open();
