@@ -1,5 +1,6 @@
 -- The PRIRAVEX database (MariaDB, utf8mb4), with the user that src/PRIRAVEX.ini names.
 -- Run by the database's root user: sudo mariadb < db/PRIRAVEX.sql (this drops an earlier PRIRAVEX).
+SET NAMES utf8mb4;
 DROP DATABASE IF EXISTS PRIRAVEX;
 CREATE DATABASE PRIRAVEX CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
 CREATE USER IF NOT EXISTS 'priravex'@'localhost' IDENTIFIED BY 'priravex';
