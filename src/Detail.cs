@@ -33,7 +33,7 @@ namespace PRIRAVEX
                 if (pop.ShowDialog() == DialogResult.OK)
                 {
                     prtCode = pop.Code;
-                    EditPrt.Text = pop.Name;
+                    EditPrt.Text = pop.PrtName;
                 }
             }
         }

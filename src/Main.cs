@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -108,6 +109,7 @@ namespace PRIRAVEX
         /// </summary>
         private void Category_com_Click(object sender, EventArgs e)
         {
+            foreach (Company old in Container.Controls.OfType<Company>().ToArray()) old.Dispose();
             Company company = new Company();
             Container.Controls.Add(company);
             company.Dock = DockStyle.Fill;
@@ -117,7 +119,7 @@ namespace PRIRAVEX
         private void Category_cus_Click(object sender, EventArgs e)
         {
             // Shows a hidden page and selects it, or selects it if it is already shown. Either way
-            // a new Customer is added on top of any earlier one in the container.
+            // a new Customer takes the place of any earlier one in the container.
             if (!거래처관리.PageVisible)
             {
                 거래처관리.PageVisible = true;
@@ -133,6 +135,7 @@ namespace PRIRAVEX
                 }
             }
 
+            foreach (Customer old in CustomerContainer.Controls.OfType<Customer>().ToArray()) old.Dispose();
             Customer customer = new Customer();
             CustomerContainer.Controls.Add(customer);
             customer.BringToFront();
@@ -154,6 +157,7 @@ namespace PRIRAVEX
                 }
             }
 
+            foreach (Product old in ProductContainer.Controls.OfType<Product>().ToArray()) old.Dispose();
             Product product = new Product();
             ProductContainer.Controls.Add(product);
             product.BringToFront();
@@ -175,6 +179,7 @@ namespace PRIRAVEX
                 }
             }
 
+            foreach (Staff old in ManContainer.Controls.OfType<Staff>().ToArray()) old.Dispose();
             Staff staff = new Staff();
             ManContainer.Controls.Add(staff);
             staff.BringToFront();
@@ -182,7 +187,9 @@ namespace PRIRAVEX
         }
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
-            LOG();
+            // LOG's Application.Exit raises FormClosing again, which must not log a second time.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                LOG();
         }
 
         /// <summary>
@@ -222,6 +229,7 @@ namespace PRIRAVEX
 
         private void Category_suju_Click(object sender, EventArgs e)
         {
+            foreach (OrderTwo old in Container.Controls.OfType<OrderTwo>().ToArray()) old.Dispose();
             OrderTwo order = new OrderTwo();
             Container.Controls.Add(order);
             order.Dock = DockStyle.Fill;
@@ -234,6 +242,7 @@ namespace PRIRAVEX
         /// </summary>
         private void Category_ipgo_Click(object sender, EventArgs e)
         {
+            foreach (Stock old in Container.Controls.OfType<Stock>().ToArray()) old.Dispose();
             Stock stock = new Stock();
             Container.Controls.Add(stock);
             stock.Dock = DockStyle.Fill;
@@ -246,8 +255,8 @@ namespace PRIRAVEX
         }
 
         /// <summary>
-        /// Same show-or-select pattern as the other tab handlers, then a fresh Basic is added on
-        /// top.
+        /// Same show-or-select pattern as the other tab handlers, then a fresh Basic takes the
+        /// place of the earlier one.
         /// </summary>
         private void CategoryInfo_Click(object sender, EventArgs e)
         {
@@ -264,6 +273,7 @@ namespace PRIRAVEX
                 }
             }
 
+            foreach (Basic old in InfoContainer.Controls.OfType<Basic>().ToArray()) old.Dispose();
             Basic basic = new Basic();
             InfoContainer.Controls.Add(basic);
             basic.BringToFront();
@@ -287,6 +297,7 @@ namespace PRIRAVEX
                 }
             }
 
+            foreach (Project old in ProjectContainer.Controls.OfType<Project>().ToArray()) old.Dispose();
             Project project = new Project();
             ProjectContainer.Controls.Add(project);
             project.BringToFront();
@@ -308,6 +319,7 @@ namespace PRIRAVEX
                 }
             }
 
+            foreach (Detail old in DetailContainer.Controls.OfType<Detail>().ToArray()) old.Dispose();
             Detail detail = new Detail();
             DetailContainer.Controls.Add(detail);
             detail.BringToFront();
@@ -315,14 +327,14 @@ namespace PRIRAVEX
         }
 
         /// <summary>
-        /// Hides the closed page instead of removing it, so the page and its stacked screens stay
-        /// alive for the next open.
+        /// Hides the closed page instead of removing it, so the page and its screen stay alive
+        /// for the next open.
         /// </summary>
         private void MainTabControl_CloseButtonClick(object sender, EventArgs e)
         {
             ((e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs).Page as DevExpress.XtraTab.XtraTabPage).PageVisible = false;
-            // Rebuilds the start screen after every tab close, adding another instance to
-            // MainContainer above the earlier ones.
+            // Rebuilds the start screen after every tab close, in place of the earlier one.
+            foreach (Control old in MainContainer.Controls.Cast<Control>().ToArray()) old.Dispose();
             AuthMain(auth);
         }
 
@@ -341,6 +353,7 @@ namespace PRIRAVEX
                 }
             }
 
+            foreach (Collect old in CollectContainer.Controls.OfType<Collect>().ToArray()) old.Dispose();
             Collect collect = new Collect();
             CollectContainer.Controls.Add(collect);
             collect.BringToFront();
@@ -364,6 +377,7 @@ namespace PRIRAVEX
 
             // Unlike Category_ipgo_Click, this opens Stock inside its own tab page rather than
             // over the tab control.
+            foreach (Stock old in StockContainer.Controls.OfType<Stock>().ToArray()) old.Dispose();
             Stock stock = new Stock();
             StockContainer.Controls.Add(stock);
             stock.BringToFront();
@@ -389,6 +403,7 @@ namespace PRIRAVEX
                 }
             }
 
+            foreach (Daily_V2 old in DailyContainer.Controls.OfType<Daily_V2>().ToArray()) old.Dispose();
             Daily_V2 daily = new Daily_V2();
             DailyContainer.Controls.Add(daily);
             daily.BringToFront();
@@ -410,6 +425,7 @@ namespace PRIRAVEX
                 }
             }
 
+            foreach (Etc old in EtcContainer.Controls.OfType<Etc>().ToArray()) old.Dispose();
             Etc etc = new Etc();
             EtcContainer.Controls.Add(etc);
             etc.BringToFront();

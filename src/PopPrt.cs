@@ -21,7 +21,7 @@ namespace PRIRAVEX
             get { return PRT_code; }
             set { PRT_code = value; }
         }
-        public string Name
+        public string PrtName
         {
             get { return PRT_name; }
             set { PRT_name = value; }

@@ -98,7 +98,7 @@ namespace PRIRAVEX.Tests
 
             Assert.False(page.PageVisible);
             Assert.Same(Ui.Field<XtraTabPage>(main, "메인화면"), tabs.SelectedTabPage);
-            Assert.Equal(screens + 1, start.Controls.Count);
+            Assert.Equal(screens, start.Controls.Count);
             Assert.IsType<YM>(start.Controls[0]);
         }
 
@@ -133,7 +133,7 @@ namespace PRIRAVEX.Tests
             Ui.Raise(grid, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 30, 0));
             Assert.Equal(DialogResult.OK, pop.DialogResult);
             Assert.Equal("P02", pop.Code);
-            Assert.Equal("물류 시스템", pop.Name);
+            Assert.Equal("물류 시스템", pop.PrtName);
         }
 
         [Fact]

@@ -23,21 +23,6 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public FluentDesignFormControl FluentDesignFormControl { get; set; }
         public Control NavigationControl { get; set; }
         public IconOptions IconOptions { get; } = new IconOptions();
-
-        /// <summary>
-        /// Mono's Application.Exit raises FormClosing again on a form that is already closing, as the
-        /// .NET Framework's does not: a FormClosing handler that calls it is raised once here.
-        /// </summary>
-        bool closing;
-
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            if (closing)
-                return;
-            closing = true;
-            base.OnFormClosing(e);
-            closing = false;
-        }
     }
 
     public class FluentDesignFormContainer : Panel { }
