@@ -17,7 +17,7 @@ namespace PRIRAVEX
         public Detail()
         {
             InitializeComponent();
-            Main.CCB2(DateFrom, DateTo);
+            Main.SetMonthRange(DateFrom, DateTo);
             DataLoad();
         }
 

@@ -69,37 +69,36 @@ namespace PRIRAVEX
         public static string n = "";
 
         /// <summary>
-        /// Both editors get the "yyyy" format and mask, and both start on the current year, despite
-        /// the MONTH name.
+        /// Both editors get the "yyyy" format and mask, and both start on the current year.
         /// </summary>
-        public static void CCB(DevExpress.XtraEditors.DateEdit YEAR, DevExpress.XtraEditors.DateEdit MONTH)
+        public static void SetYearRange(DevExpress.XtraEditors.DateEdit FROM, DevExpress.XtraEditors.DateEdit TO)
         {
             //기준 년/월 - YYYY
-            YEAR.Properties.DisplayFormat.FormatString = "yyyy";
-            YEAR.Properties.EditFormat.FormatString = "yyyy";
-            YEAR.Properties.EditMask = "yyyy";
-            YEAR.Text = DateTime.Now.ToString("yyyy");
-            MONTH.Properties.DisplayFormat.FormatString = "yyyy";
-            MONTH.Properties.EditFormat.FormatString = "yyyy";
-            MONTH.Properties.EditMask = "yyyy";
-            MONTH.Text = DateTime.Now.ToString("yyyy");
+            FROM.Properties.DisplayFormat.FormatString = "yyyy";
+            FROM.Properties.EditFormat.FormatString = "yyyy";
+            FROM.Properties.EditMask = "yyyy";
+            FROM.Text = DateTime.Now.ToString("yyyy");
+            TO.Properties.DisplayFormat.FormatString = "yyyy";
+            TO.Properties.EditFormat.FormatString = "yyyy";
+            TO.Properties.EditMask = "yyyy";
+            TO.Text = DateTime.Now.ToString("yyyy");
         }
 
         /// <summary>
         /// Both editors use "yyyy-MM". The first is set to January of the current year and the
         /// second to the current month, so in May the range shows January to May.
         /// </summary>
-        public static void CCB2(DevExpress.XtraEditors.DateEdit YEAR, DevExpress.XtraEditors.DateEdit MONTH)
+        public static void SetMonthRange(DevExpress.XtraEditors.DateEdit FROM, DevExpress.XtraEditors.DateEdit TO)
         {
             //기준 년/월 - YYYY-MM
-            YEAR.Properties.DisplayFormat.FormatString = "yyyy-MM";
-            YEAR.Properties.EditFormat.FormatString = "yyyy-MM";
-            YEAR.Properties.EditMask = "yyyy-MM";
-            YEAR.Text = DateTime.Now.ToString("yyyy-01");
-            MONTH.Properties.DisplayFormat.FormatString = "yyyy-MM";
-            MONTH.Properties.EditFormat.FormatString = "yyyy-MM";
-            MONTH.Properties.EditMask = "yyyy-MM";
-            MONTH.Text = DateTime.Now.ToString("yyyy-MM");
+            FROM.Properties.DisplayFormat.FormatString = "yyyy-MM";
+            FROM.Properties.EditFormat.FormatString = "yyyy-MM";
+            FROM.Properties.EditMask = "yyyy-MM";
+            FROM.Text = DateTime.Now.ToString("yyyy-01");
+            TO.Properties.DisplayFormat.FormatString = "yyyy-MM";
+            TO.Properties.EditFormat.FormatString = "yyyy-MM";
+            TO.Properties.EditMask = "yyyy-MM";
+            TO.Text = DateTime.Now.ToString("yyyy-MM");
         }
 
 

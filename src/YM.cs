@@ -14,7 +14,7 @@ namespace PRIRAVEX
         public YM()
         {
             InitializeComponent();
-            Main.CCB(DateFrom, DateTo);
+            Main.SetYearRange(DateFrom, DateTo);
             DataLoad();
         }
 
